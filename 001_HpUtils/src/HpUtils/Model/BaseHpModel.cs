@@ -1,0 +1,17 @@
+using OXPd.Common;
+
+namespace HpUtils.Model
+{
+    public abstract class BaseHpModel : HpModel
+    {
+        protected string _binding;
+        protected DeviceInfo _device;
+
+        public BaseHpModel(DeviceInfo device)
+        {
+            _device = device;
+        }
+
+        public abstract WebResourceWithTimeoutAndRetry GetStatisticsAgent();
+    }
+}

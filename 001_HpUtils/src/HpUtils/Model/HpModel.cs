@@ -1,0 +1,10 @@
+using OXPd.Common;
+
+namespace HpUtils.Model
+{
+    public interface HpModel
+    {
+        WebResourceWithTimeoutAndRetry GetStatisticsAgent();
+
+    }
+}

@@ -1,0 +1,54 @@
+namespace OXPd.Domain.Statistics {
+    using System.Diagnostics;
+    using OXPd.Common;
+    using System.Xml.Serialization;
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/domain/statistics/2014/06/26")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/domain/statistics/2014/06/26")]
+    public class DeliveredFiles
+    {
+        private File[] filesField;
+
+        private File metadataFileField;
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public File[] files
+        {
+            get
+            {
+                return this.filesField;
+            }
+            set
+            {
+                this.filesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public File metadataFile
+        {
+            get
+            {
+                return this.metadataFileField;
+            }
+            set
+            {
+                this.metadataFileField = value;
+            }
+        }
+
+        public override string ToString()
+        {
+            OXPdStringBuilder sb = new OXPdStringBuilder();
+            sb.AddList(this.files, "files", false);
+            sb.Add(this.metadataFile, "metadataFile");
+            return sb.ToString();
+        }
+    }
+}

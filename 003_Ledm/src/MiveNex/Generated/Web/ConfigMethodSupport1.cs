@@ -1,0 +1,53 @@
+namespace Ledm {
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("OXPdCodeGenerator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="ConfigMethodSupport", Namespace="http://www.hp.com/schemas/imaging/con/ledm/iomgmtcap/2009/07/21")]
+    [System.Xml.Serialization.XmlRootAttribute("DomainNameConfigMethodSupport", Namespace="http://www.hp.com/schemas/imaging/con/ledm/iomgmtcap/2009/07/21", IsNullable=false)]
+    public partial class ConfigMethodSupport1 {
+        
+        private ConfigMethod?[] configMethodField;
+        
+        private access? accessField;
+        
+        private bool accessFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConfigMethod", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public string[] ConfigMethod {
+            get {
+                return CodeGenHelper.EnumToStringArr<ConfigMethod?>(this.configMethodField);
+            }
+            set {
+                this.configMethodField = CodeGenHelper.StringToEnumArr<ConfigMethod>(value);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string access {
+            get {
+                return CodeGenHelper.EnumToString<access?>(this.accessField);
+            }
+            set {
+                this.accessField = CodeGenHelper.StringToEnum<access>(value);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool accessSpecified {
+            get {
+                return this.accessFieldSpecified;
+            }
+            set {
+                this.accessFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace OXPd.Service.Test {
+	
+	/// <summary>
+	/// XML namespace for OXPd Test service.
+	/// </summary>
+	internal class NamespaceDoc {
+	}
+}

@@ -1,0 +1,9 @@
+namespace OXPd.Domain.Options
+{
+    /// <summary>
+    /// Device option domain
+    /// </summary>
+    class NamespaceDoc
+    {
+    }
+}

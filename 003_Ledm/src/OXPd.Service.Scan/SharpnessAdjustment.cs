@@ -1,0 +1,28 @@
+namespace OXPd.Service.Scan {
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
+    public enum SharpnessAdjustment {
+        
+        /// <remarks/>
+        NotApplicable,
+        
+        /// <remarks/>
+        Value0,
+        
+        /// <remarks/>
+        Value1,
+        
+        /// <remarks/>
+        Value2,
+        
+        /// <remarks/>
+        Value3,
+        
+        /// <remarks/>
+        Value4,
+    }
+}

@@ -1,0 +1,31 @@
+namespace OXPd.Service.Scan {
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/service/scan/2010/04/14")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
+    public enum TiffCompressionMode {
+        
+        /// <remarks/>
+        NotApplicable,
+        
+        /// <remarks/>
+        G3,
+        
+        /// <remarks/>
+        G4,
+        
+        /// <remarks/>
+        JpegTiff6,
+        
+        /// <remarks/>
+        JpegTTN2,
+        
+        /// <remarks/>
+        LZW,
+        
+        /// <remarks/>
+        High,
+    }
+}

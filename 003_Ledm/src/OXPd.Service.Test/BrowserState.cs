@@ -1,0 +1,19 @@
+namespace OXPd.Service.Test {
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/service/test/2010/04/14")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/service/test/2010/04/14")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
+    public enum BrowserState {
+        
+        /// <remarks/>
+        Idle,
+        
+        /// <remarks/>
+        Inactive,
+        
+        /// <remarks/>
+        Loading,
+    }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Ledm
+{
+    [GeneratedCodeAttribute("OXPdCodeGenerator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/oxpd-pro/authorizationagent/2012/04/23")]
+    [XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/con/oxpd-pro/authorizationagent/2012/04/23", IsNullable=false)]
+    public class AuthorizationRequest
+    {
+        [XmlElementAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public Version Version { get; set; }
+        
+        public AuthorizationData Data { get; set; }
+        
+        public string ServerContextId { get; set; }
+    }
+}

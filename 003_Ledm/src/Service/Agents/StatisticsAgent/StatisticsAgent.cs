@@ -1,0 +1,6 @@
+namespace OXPd.Service.StatisticsAgent
+{
+    internal class NamespaceDoc
+    {
+    }
+}

@@ -1,0 +1,25 @@
+namespace Ledm {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("OXPdCodeGenerator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="DropLocations", Namespace="http://www.hp.com/schemas/imaging/con/ledm/testservicecap/2011/11/28")]
+    public partial class DropLocations1 {
+        
+        private UIAttributeString widgetIdField;
+        
+        /// <remarks/>
+        public UIAttributeString WidgetId {
+            get {
+                return this.widgetIdField;
+            }
+            set {
+                this.widgetIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace Ledm {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("OXPdCodeGenerator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2007/11/05")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2007/11/05", IsNullable=false)]
+    public partial class DuplexBindingOptionSupport {
+        
+        private System.Nullable<ImageEdgeBinding>[] duplexBindingOptionField;
+        
+        private System.Nullable<access> accessField;
+        
+        private bool accessFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DuplexBindingOption", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public string[] DuplexBindingOption {
+            get {
+                return CodeGenHelper.EnumToStringArr(duplexBindingOptionField);
+            }
+            set {
+                duplexBindingOptionField = CodeGenHelper.StringToEnumArr<ImageEdgeBinding>(value);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string access {
+            get {
+                return CodeGenHelper.EnumToString(accessField);
+            }
+            set {
+                accessField = CodeGenHelper.StringToEnum<access>(value);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool accessSpecified {
+            get {
+                return this.accessFieldSpecified;
+            }
+            set {
+                this.accessFieldSpecified = value;
+            }
+        }
+    }
+}
