@@ -1,9 +1,9 @@
 using OXPd.Domain.ServiceDiscovery;
 using OXPd.Helpers;
-using OXPd.Helpers.Ledm;
+using Ledm;
 using OXPd.Helpers.Transformers;
 using System;
-using ledm = OXPd.Helpers.Ledm;
+using ledm = Ledm;
 
 namespace OXPd.Helpers
 {

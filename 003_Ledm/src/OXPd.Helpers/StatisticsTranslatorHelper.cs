@@ -9,6 +9,7 @@ using OXPd.Domain.Statistics;
 using OXPd.Domain.Job;
 using OXPd.Domain.Security;
 using OXPd.Common;
+using KeyValuePair = OXPd.Common.KeyValuePair;
 
 namespace OXPd.Helpers
 {

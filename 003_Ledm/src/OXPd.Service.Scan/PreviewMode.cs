@@ -12,5 +12,7 @@ namespace OXPd.Service.Scan {
         
         /// <remarks/>
         On,
+        
+        NotApplicable,
     }
 }

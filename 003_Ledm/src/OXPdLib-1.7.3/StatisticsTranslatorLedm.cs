@@ -128,7 +128,7 @@ namespace OXPd.Helpers
         {
             try
             {
-                StatisticsTranslatorLedmHelper helper = new StatisticsTranslatorLedmHelper(payload);
+                StatisticsTranslatorHelper helper = new StatisticsTranslatorHelper(payload);
                 helper.SetupTranslation();
 
                 JobStatisticsData jsd = new JobStatisticsData();
@@ -145,10 +145,10 @@ namespace OXPd.Helpers
 
                 jsd.emailInfo = helper.CreateEmailInfo();
                 jsd.folderInfos = helper.CreateFolderInfos();
-                jsd.ftpInfos = helper.CreateFtpInfos();
-                jsd.httpInfos = helper.CreateHttpInfos();
+                jsd.ftpInfos = helper.CreateFTPInfos();
+                jsd.httpInfos = helper.CreateHTTPInfos();
                 jsd.driverInfo = helper.CreateDriverInfo();
-                jsd.extendedUserInfo = helper.CreateExtendedUserInfo();
+                jsd.extendedUserInfo = helper.CreateextendedUserInfo();
 
                 return jsd;
             }

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Net;
 using OXPd.Common;
 using OXPd.Domain.ServiceDiscovery;
-using WS;
-using Ledm = WS.ledm;
 using OXPd.Helpers;
 using OXPd.Helpers.Transformers;
 using OXPd.Service.Accessories;

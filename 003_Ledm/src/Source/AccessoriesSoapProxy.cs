@@ -2,6 +2,7 @@ using System;
 using System.ServiceModel.Channels;
 using Soap = OXPd.Service.Accessories;
 using OXPd.Common;
+using Binding = OXPd.Common.Binding;
 using OXPd.Domain.ServiceDiscovery;
 using OXPd.Helpers.Transformers;
 

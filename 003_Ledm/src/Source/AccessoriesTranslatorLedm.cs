@@ -2,8 +2,6 @@ using OXPd.Domain.ServiceDiscovery;
 using OXPd.Service.Accessories;
 using System;
 using System.Globalization;
-using WS;
-using Ledm = WS.ledm;
 using OXPd.Helpers.Transformers;
 
 namespace OXPd.Helpers

@@ -4,6 +4,8 @@ using Ledm;
 using OXPd.Faults;
 using OXPd.Service.Scan;
 using OXPd.Helpers.Transformers;
+using TransmissionMode = OXPd.Service.Scan.TransmissionMode;
+using Resolution = OXPd.Service.Scan.Resolution;
 
 namespace OXPd.Helpers.Transformers
 {

@@ -1,6 +1,7 @@
 namespace Ledm {
     using System;
     using System.Xml.Serialization;
+    using NetworkCredentials = OXPd.Common.NetworkCredentials;
     
     
     /// <remarks/>

@@ -4,6 +4,8 @@ using System.Linq;
 using OXPd.Service.UIConfiguration;
 using Ledm;
 using OXPd.Common;
+using WebResource = OXPd.Common.WebResource;
+using NetworkCredentials = OXPd.Common.NetworkCredentials;
 using System.Security.Cryptography.X509Certificates;
 using OXPd.Helpers;
 

@@ -109,7 +109,7 @@ namespace OXPd.Helpers
                     throw new Exception("response is null");
                 }
 
-                return accessPoints.AccessPoint.Get();
+                return UIConfigurationTransformerLedm.Get(accessPoints.AccessPoint);
             }
             catch (Exception ex)
             {
@@ -126,7 +126,7 @@ namespace OXPd.Helpers
             {
                 var requestUrl = _CloudManifest.GetResourceTypeUri(Ledm.CloudAppPlayerResourceType.configuration);
 
-                return Serializer<Ledm.CloudAppPlayerConfig>.FromXml(GetProxy(true).DownloadString(requestUrl)).Get();
+                return UIConfigurationTransformerLedm.Get(Serializer<Ledm.CloudAppPlayerConfig>.FromXml(GetProxy(true).DownloadString(requestUrl)));
             }
             catch (Exception ex)
             {
@@ -149,7 +149,7 @@ namespace OXPd.Helpers
 
                 var printerUrl = "DevMgmt/ProductConfigDyn.xml";
 
-                var printerConfiguration = GetProxy().DownloadString(printerUrl);
+                var printerConfiguration = GetProxy(false).DownloadString(printerUrl);
 
                 //first try DeviceLanguage element of the printer xml
                 var document = new XPathDocument(new StringReader(printerConfiguration));
@@ -169,7 +169,7 @@ namespace OXPd.Helpers
                 var language = iterator.Current.Value;
 
 
-                if (language.ValidateLanguageCode())
+                if (ValidatorLedm.ValidateLanguageCode(language))
                 {
                     return language;
                 }
@@ -250,7 +250,7 @@ namespace OXPd.Helpers
                 requestUrl = string.Format("{0}/{1}", requestUrl, buttonId);
                 var xml = proxy.DownloadString(requestUrl);
                 var button = Serializer<Ledm.Button>.FromXml(xml);
-                return button.Get();
+                return UIConfigurationTransformerLedm.Get(button);
             }
             catch (Exception ex)
             {
@@ -283,7 +283,7 @@ namespace OXPd.Helpers
 
                     foreach (var button in buttons.Button)
                     {
-                        result[i] = button.Get();
+                        result[i] = UIConfigurationTransformerLedm.Get(button);
                         i++;
                     }
                 }
@@ -308,7 +308,7 @@ namespace OXPd.Helpers
                 if (string.IsNullOrEmpty(url))
                     throw new NotSupportedException("GetUIAttributes");
 
-                var xml = GetProxy().DownloadString(url);
+                var xml = GetProxy(false).DownloadString(url);
 
                 var attributes = Serializer<Ledm.UIAttributes>.FromXml(xml);
 
@@ -317,7 +317,7 @@ namespace OXPd.Helpers
                     throw new Exception("response is null");
                 }
 
-                return attributes.Attribute.Get();
+                return UIConfigurationTransformerLedm.Get(attributes.Attribute);
             }
             catch (Exception ex)
             {
@@ -329,7 +329,7 @@ namespace OXPd.Helpers
         {
             try
             {
-                var proxy = GetProxy();
+                var proxy = GetProxy(false);
 
                 var requestUrl = _CloudManifest.GetResourceTypeUri(Ledm.CloudAppPlayerResourceType.capabilities);
 
@@ -358,11 +358,11 @@ namespace OXPd.Helpers
 
                 if (topLevelButtonRecord.browserTarget != null)
                 {
-                    if (!topLevelButtonRecord.browserTarget.webApplication.ValidateBinding(new Binding[1]))
+                    if (!ValidatorLedm.ValidateBinding(topLevelButtonRecord.browserTarget.webApplication, new Binding[1]))
                     {
                         throw ExceptionTransformerLedm.CreateSenderFaultException(FaultSubCode.InvalidParameter, "topLevelButtonRecord.browserTarget.webApplication.binding");
                     }
-                    if (topLevelButtonRecord.browserTarget.webApplication != null && !topLevelButtonRecord.browserTarget.webApplication.networkCredentials.ValidateNetworkCredentialsDomain())
+                    if (topLevelButtonRecord.browserTarget.webApplication != null && !ValidatorLedm.ValidateNetworkCredentialsDomain(topLevelButtonRecord.browserTarget.webApplication.networkCredentials))
                     {
                         throw ExceptionTransformerLedm.CreateSenderFaultException(FaultSubCode.InvalidParameter, "topLevelButtonRecord.browserTarget.webApplication.networkCredentials.domain");
                     }
@@ -377,7 +377,7 @@ namespace OXPd.Helpers
 
                 var requestUrl = _Manifest.GetResourceTypeUri(Ledm.UIConfigResourceType.Buttons);
 
-                var data = Serializer<Ledm.Button>.ToXml(topLevelButtonRecord.Get());
+                var data = Serializer<Ledm.Button>.ToXml(UIConfigurationTransformerLedm.Get(topLevelButtonRecord));
 
                 var proxy = GetProxy(true);
                 try
@@ -463,17 +463,17 @@ namespace OXPd.Helpers
                 {
                     throw ExceptionTransformerLedm.CreateSenderFaultException(FaultSubCode.InvalidParameter, "browserTarget");
                 }
-                if (!browserTarget.webApplication.ValidateBinding(new Binding[1]))
+                if (!ValidatorLedm.ValidateBinding(browserTarget.webApplication, new Binding[1]))
                 {
                     throw ExceptionTransformerLedm.CreateSenderFaultException(FaultSubCode.InvalidParameter, "browserTarget.webApplication.binding");
                 }
-                if (browserTarget.webApplication != null && !browserTarget.webApplication.networkCredentials.ValidateNetworkCredentialsDomain())
+                if (browserTarget.webApplication != null && !ValidatorLedm.ValidateNetworkCredentialsDomain(browserTarget.webApplication.networkCredentials))
                 {
                     throw ExceptionTransformerLedm.CreateSenderFaultException(FaultSubCode.InvalidParameter, "browserTarget.webApplication.networkCredentials");
                 }
 
                 var requestUrl = _Manifest.GetResourceTypeUri(Ledm.UIConfigResourceType.UIContextId);
-                var data = Serializer<Ledm.WebApplication>.ToXml(browserTarget.Get());
+                var data = Serializer<Ledm.WebApplication>.ToXml(UIConfigurationTransformerLedm.Get(browserTarget));
 
                 var response = GetProxy(true).UploadString(requestUrl, "POST", data);
 
@@ -540,7 +540,7 @@ namespace OXPd.Helpers
 
                 var requestUrl = _CloudManifest.GetResourceTypeUri(Ledm.CloudAppPlayerResourceType.configuration);
 
-                var data = Serializer<Ledm.CloudAppPlayerConfig>.ToXml(browserConfiguration.Get());
+                var data = Serializer<Ledm.CloudAppPlayerConfig>.ToXml(UIConfigurationTransformerLedm.Get(browserConfiguration));
 
                 GetProxy(true).UploadString(requestUrl, "PUT", data);
             }

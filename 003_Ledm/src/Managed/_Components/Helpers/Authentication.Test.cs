@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ledm = OXPd.Helpers.Ledm;
+using ledm = Ledm;
 using OXPd.Domain.Security;
 
 namespace OXPd.Helpers

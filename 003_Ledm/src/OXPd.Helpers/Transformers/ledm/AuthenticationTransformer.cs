@@ -4,6 +4,7 @@ namespace OXPd.Helpers.Transformers
     using OXPd.Common;
     using OXPd.Service.Authentication;
     using Ledm;
+    using WebResource = OXPd.Common.WebResource;
     using System.Text.RegularExpressions;
 
     /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using OXPd.Common;
 using OXPd.Service.Scan;
 using Ledm;
+using WebResourceWithTimeout = Ledm.WebResourceWithTimeout;
 
 namespace OXPd.Helpers.Transformers
 {
@@ -66,7 +67,7 @@ namespace OXPd.Helpers.Transformers
                         compressionSupport.Step = 1; //Default value if not specified.
                     }
                     float medium = (compressionSupport.Min + compressionSupport.Max) / 2;
-                    medium = medium.RoundedToNearestStep(compressionSupport.Min, compressionSupport.Max, compressionSupport.Step);
+                    medium = Ledm.Extensions.RoundedToNearestStep(medium, compressionSupport.Min, compressionSupport.Max, compressionSupport.Step);
                     scanSetting.CompressionFactor = (int)medium;
                     scanSetting.CompressionFactorSpecified = true;
                     break;
@@ -298,7 +299,7 @@ namespace OXPd.Helpers.Transformers
             InputSource inputSource = new InputSource { MustHonor = true, MustHonorSpecified = true };
             switch (mediaSource)
             {
-                case Service.Scan.MediaSource.Feeder:
+                case Service.Scan.MediaSource.Adf:
                     inputSource.Value = "Feeder";
                     break;
                 case Service.Scan.MediaSource.Flatbed:

@@ -1,5 +1,6 @@
 namespace Ledm {
     using System;
+    using NetworkCredentials = OXPd.Common.NetworkCredentials;
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -136,7 +136,7 @@ namespace OXPd.Helpers.Transformers
         {
             if (_ScanTicket.callback != null)
             {
-                if (_ScanTicket.callback.binding == OXPd.Service.Scan.NetworkBinding.Tcp)
+                if (_ScanTicket.callback.binding == OXPd.Common.Binding.Tcp)
                 {
                     _TicketValidation.callback_binding_validity = OXPd.Service.Scan.ValidationCode.Valid;
                 }
@@ -390,7 +390,7 @@ namespace OXPd.Helpers.Transformers
             {
                 if ((_ScanTicket.basicOptions.fileType).ToString().ToLower().Contains("ocr"))
                 {
-                    if (_ScanTicket.fileOptions.ocrLanguage == OXPd.Service.Scan.OcrLanguage.NONE)
+                    if (_ScanTicket.fileOptions.ocrLanguage == OXPd.Service.Scan.OcrLanguage.NotApplicable)
                     {
                         _TicketValidation.fileOptions_ocrLanguage_validity = OXPd.Service.Scan.ValidationCode.ConflictsWithFileType;
                         return;
@@ -463,7 +463,7 @@ namespace OXPd.Helpers.Transformers
                 _TicketValidation.destination_uri_validity = OXPd.Service.Scan.ValidationCode.Valid;
             }
 
-            if (_ScanTicket.destination.binding == OXPd.Service.Scan.NetworkBinding.Tcp)
+            if (_ScanTicket.destination.binding == OXPd.Common.Binding.Tcp)
             {
                 _TicketValidation.destination_binding_validity = OXPd.Service.Scan.ValidationCode.Valid;
             }
@@ -843,7 +843,7 @@ namespace OXPd.Helpers.Transformers
 
         private void ValidateMediaSize()
         {
-            if (_ScanTicket.basicOptions.mediaSize == OXPd.Service.Scan.MediaSize.CustomMax)
+            if (_ScanTicket.basicOptions.mediaSize == OXPd.Service.Scan.MediaSize.Custom)
             {
                 ValidateCustomMediaSize();
             }

@@ -126,20 +126,20 @@ namespace OXPd.Helpers
 		/// <summary>
 		/// Returns an authenticated OXPd proxy (a channel) for this service
 		/// </summary>
-		/// <param name="useAdminCredentials">
+		/// <param name="useAdmin">
 		/// Anonymous (guest) services, like storage and scan, will ignore this parameter since guest is the admin.
 		/// Services like identification and job submission will take this parameter to decide if the password should
 		/// be that of the admin (useAdminCredentials=true) or of the guest account.
 		/// </param>
-		protected T GetProxy(bool useAdminCredentials)
+		protected T GetProxy(bool useAdmin)
 		{
 			if (this.disposed)
 			{
 				throw new ObjectDisposedException("SoapProxy has been disposed; it cannot be reused.");
 			}
 		
-			string deviceUserName = this.GetDeviceUserName(useAdminCredentials);
-			string password = this.GetDevicePassword(useAdminCredentials);
+			string deviceUserName = this.GetDeviceUserName(useAdmin);
+			string password = this.GetDevicePassword(useAdmin);
 			EndpointAddress endpointAddress = new EndpointAddress(this.serviceUri);
 
 			if ((this.channelFactory == null) || (this.channelFactory.State == CommunicationState.Faulted)
@@ -187,6 +187,15 @@ namespace OXPd.Helpers
 				this.channelFactory = new ChannelFactory<T>(theBinding);
 				this.channelFactory.Credentials.UserName.UserName = deviceUserName;
 				this.channelFactory.Credentials.UserName.Password = password;
+				if (ServicePointManager.ServerCertificateValidationCallback != null)
+				{
+					// Hand the process-wide certificate check on to WCF, which does not read ServicePointManager
+					this.channelFactory.Credentials.ServiceCertificate.SslCertificateAuthentication = new System.ServiceModel.Security.X509ServiceCertificateAuthentication
+					{
+						CertificateValidationMode = System.ServiceModel.Security.X509CertificateValidationMode.Custom,
+						CustomCertificateValidator = new ServicePointManagerValidator()
+					};
+				}
 			}
 
 			T proxy = this.channelFactory.CreateChannel(endpointAddress);
@@ -197,6 +206,24 @@ namespace OXPd.Helpers
 			}
 
             return proxy;
+		}
+
+		/// <summary>
+		/// Validates the device certificate with ServicePointManager.ServerCertificateValidationCallback.
+		/// </summary>
+		private class ServicePointManagerValidator : System.IdentityModel.Selectors.X509CertificateValidator
+		{
+			public override void Validate(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate)
+			{
+				using (var chain = new System.Security.Cryptography.X509Certificates.X509Chain())
+				{
+					var errors = chain.Build(certificate) ? System.Net.Security.SslPolicyErrors.None : System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors;
+					if (!ServicePointManager.ServerCertificateValidationCallback(this, certificate, chain, errors))
+					{
+						throw new System.IdentityModel.Tokens.SecurityTokenValidationException("The device certificate was refused");
+					}
+				}
+			}
 		}
 
 		private string GetDeviceUserName(bool useAdminCredentials)

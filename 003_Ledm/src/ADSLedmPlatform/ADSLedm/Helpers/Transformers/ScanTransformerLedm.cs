@@ -57,7 +57,7 @@ namespace OXPd.Helpers.Transformers
                 for (int i = maxValuesSupportedByEnum - 2; i > 0; i--)
                 {
                     minimum += slice;
-                    values.Add(minimum.RoundedToNearestStep(rangeAndStepValueSet.Min, rangeAndStepValueSet.Max, rangeAndStepValueSet.Step).ToString());
+                    values.Add(Ledm.Extensions.RoundedToNearestStep(minimum, rangeAndStepValueSet.Min, rangeAndStepValueSet.Max, rangeAndStepValueSet.Step).ToString());
                 }
                 // Lastly add the maximum range
                 values.Add((rangeAndStepValueSet.Max).ToString());

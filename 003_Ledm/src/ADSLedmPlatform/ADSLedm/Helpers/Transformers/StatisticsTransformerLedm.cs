@@ -185,7 +185,7 @@ namespace OXPd.Helpers.Transformers
 
             var container = new OXPd.Common.XMLElementContainer
             {
-                Any = new XmlElement[1]
+                Any = new System.Xml.XmlElement[1]
             };
 
             container.Any[0] = xmlDocumentForClone.DocumentElement;

@@ -3,7 +3,7 @@ namespace OXPd.Helpers
   using System;
   using System.ServiceModel;
   using Common;
-  using Domain.Device;
+  using Domain.DeviceStatus;
   using OXPd.Service;
   using OXPd.Service.UIConfiguration;
 

@@ -51,6 +51,8 @@ namespace OXPd.Service.Scan {
         Off,
         
         On,
+        
+        NotApplicable,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
@@ -66,6 +68,8 @@ namespace OXPd.Service.Scan {
         RemoveGreen,
         
         RemoveBlue,
+        
+        NotApplicable,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
@@ -119,6 +123,8 @@ namespace OXPd.Service.Scan {
         Off,
         
         On,
+        
+        NotApplicable,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
@@ -226,6 +232,8 @@ namespace OXPd.Service.Scan {
         Tiff,
         
         Xps,
+        
+        NotApplicable,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -363,6 +371,8 @@ namespace OXPd.Service.Scan {
         Off,
         
         On,
+        
+        NotApplicable,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
@@ -374,6 +384,8 @@ namespace OXPd.Service.Scan {
         Portrait,
         
         Landscape,
+        
+        NotApplicable,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]

@@ -37,7 +37,7 @@ namespace OXPd.Helpers {
 
         public String SyncEchoString(String message,
                                              UInt32 millisecondsDelay) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: false);
+            Service.Test.ITestService client = GetProxy(false);
             try {
                 String result = client.SyncEchoString(message,
                                                       millisecondsDelay);
@@ -53,7 +53,7 @@ namespace OXPd.Helpers {
         public void AsyncEchoString(String message,
                                             UInt32 millisecondsDelay,
                                             Common.WebResourceWithTimeout callback) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: false);
+            Service.Test.ITestService client = GetProxy(false);
             try {
                 client.AsyncEchoString(message,
                                        millisecondsDelay,
@@ -68,7 +68,7 @@ namespace OXPd.Helpers {
 
         public Byte[] SyncEchoBinary(Byte[] data,
                                              UInt32 millisecondsDelay) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: false);
+            Service.Test.ITestService client = GetProxy(false);
             try {
                 Service.Test.SyncEchoBinaryRequest syncEchoBinaryRequest = new Service.Test.SyncEchoBinaryRequest(data, millisecondsDelay);
                 Service.Test.SyncEchoBinaryResponse syncEchoBinaryResponse = client.SyncEchoBinary(syncEchoBinaryRequest);
@@ -84,7 +84,7 @@ namespace OXPd.Helpers {
         public void AsyncEchoBinary(Byte[] data,
                                    UInt32 millisecondsDelay,
                                    Common.WebResourceWithTimeout callback) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: false);
+            Service.Test.ITestService client = GetProxy(false);
             try {
                 Service.Test.AsyncEchoBinaryRequest asyncEchoBinaryRequest = new Service.Test.AsyncEchoBinaryRequest(data, millisecondsDelay, callback);
                 client.AsyncEchoBinary(asyncEchoBinaryRequest);
@@ -97,7 +97,7 @@ namespace OXPd.Helpers {
         }
 
         public String ExecuteJavaScript(String uiContextId, String script) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 var result = client.ExecuteJavaScript(uiContextId, script);
                 (client as ICommunicationObject).Close();
@@ -110,7 +110,7 @@ namespace OXPd.Helpers {
         }
 
         public Service.Test.BrowserState GetBrowserState() {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: false);
+            Service.Test.ITestService client = GetProxy(false);
             try {
                 Service.Test.BrowserState result = client.GetBrowserState();
                 (client as ICommunicationObject).Close();
@@ -123,7 +123,7 @@ namespace OXPd.Helpers {
         }
 
         public Byte[] GetScreenCapture() {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 Service.Test.GetScreenCaptureRequest screenCaptureRequest = new Service.Test.GetScreenCaptureRequest();
                 Service.Test.GetScreenCaptureResponse screenCaptureResponse = client.GetScreenCapture(screenCaptureRequest);
@@ -140,7 +140,7 @@ namespace OXPd.Helpers {
                              Boolean isAltPressed,
                              Boolean isControlPressed,
                              Boolean isShiftPressed) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 client.PressKey(key,
                                 isAltPressed,
@@ -155,7 +155,7 @@ namespace OXPd.Helpers {
         }
 
         public void PressScreen(UInt16 xCoord, UInt16 yCoord) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 client.PressScreen(xCoord,
                                    yCoord);
@@ -168,7 +168,7 @@ namespace OXPd.Helpers {
         }
 
         public void SetCaret(Boolean visible) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 client.SetCaret(visible);
                 (client as ICommunicationObject).Close();
@@ -180,7 +180,7 @@ namespace OXPd.Helpers {
         }
 
         public Boolean IsServiceEnabled() {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: false);
+            Service.Test.ITestService client = GetProxy(false);
             try {
                 Boolean result = client.IsServiceEnabled();
                 (client as ICommunicationObject).Close();
@@ -193,7 +193,7 @@ namespace OXPd.Helpers {
         }
 
         public void EnableService() {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 client.EnableService();
                 (client as ICommunicationObject).Close();
@@ -205,7 +205,7 @@ namespace OXPd.Helpers {
         }
 
         public void DisableService() {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: false);
+            Service.Test.ITestService client = GetProxy(false);
             try {
                 client.DisableService();
                 (client as ICommunicationObject).Close();
@@ -219,7 +219,7 @@ namespace OXPd.Helpers {
         #region IXVEVO Specific Test Methods (not EWS-LEDM defined calls)
 
         public Common.XMLElementContainer GetTestStatistics(Common.XMLElementContainer payload) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 var stats = client.GetTestStatistics(payload);
                 (client as ICommunicationObject).Close();
@@ -232,7 +232,7 @@ namespace OXPd.Helpers {
         }
 
         public Common.XMLElementContainer GetTestConfiguration() {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 var config = client.GetTestConfiguration();
                 (client as ICommunicationObject).Close();
@@ -245,7 +245,7 @@ namespace OXPd.Helpers {
         }
 
         public void LaunchAppAccessPoint(String appAccessPointId) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 client.LaunchAppAccessPoint(appAccessPointId);
                 (client as ICommunicationObject).Close();
@@ -257,7 +257,7 @@ namespace OXPd.Helpers {
         }
 
         public void SetTestConfiguration(Common.XMLElementContainer config) {
-            Service.Test.ITestService client = GetProxy(isAdminNeeded: true);
+            Service.Test.ITestService client = GetProxy(true);
             try {
                 client.SetTestConfiguration(config);
                 (client as ICommunicationObject).Close();

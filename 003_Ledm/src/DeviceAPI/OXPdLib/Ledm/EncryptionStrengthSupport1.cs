@@ -1,0 +1,11 @@
+namespace Ledm {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("OXPdCodeGenerator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="EncryptionStrengthSupport", Namespace="http://www.hp.com/schemas/imaging/con/ledm/securitycap/2008/02/01")]
+    public class EncryptionStrengthSupport1 {
+    }
+}

@@ -1,0 +1,3 @@
+// Namespace that the Framework/ServiceDesign data types import; they take no type from it.
+namespace Oxpd.Proxy {
+}

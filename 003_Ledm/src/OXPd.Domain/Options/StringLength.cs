@@ -1,0 +1,51 @@
+namespace OXPd.Domain.Options {
+    using System.Xml.Serialization;
+    using System.Diagnostics;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/domain/options/2017/04/04")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/OXPd/domain/options/2017/04/04")]
+    [DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class StringLength : OptionRule {
+        
+        private int minimumLengthField;
+        
+        private int maximumLengthField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int minimumLength {
+            get {
+                return minimumLengthField;
+            }
+            set {
+                minimumLengthField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int maximumLength {
+            get {
+                return maximumLengthField;
+            }
+            set {
+                maximumLengthField = value;
+            }
+        }
+
+        public override string ToString() {
+            OXPd.Common.OXPdStringBuilder osb = new OXPd.Common.OXPdStringBuilder();
+            osb.Add("[", "StringLength", false);
+            osb.Add(this.Condition, "Condition", false);
+            osb.Add(this.minimumLength, "minimumLength");
+            osb.Add(this.maximumLength, "maximumLength");
+            osb.Add("]", "", false);
+            return osb.ToString();
+        }
+    }
+}

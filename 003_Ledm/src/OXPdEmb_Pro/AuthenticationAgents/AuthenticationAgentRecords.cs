@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Ledm
+{
+    [GeneratedCodeAttribute("OXPdCodeGenerator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/oxpd-pro/authentication/2012/03/19")]
+    [XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/con/oxpd-pro/authentication/2012/03/19", IsNullable=true)]
+    public class AuthenticationAgentRecords
+    {
+        [XmlElementAttribute("AuthenticationAgentRecord")]
+        public AuthenticationAgentRecord[] AuthenticationAgentRecord { get; set; }
+    }
+}

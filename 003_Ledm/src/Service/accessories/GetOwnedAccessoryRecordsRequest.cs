@@ -1,0 +1,14 @@
+namespace OXPd.Service.Accessories {
+    using System.ComponentModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetOwnedAccessoryRecords", WrapperNamespace="http://www.hp.com/schemas/imaging/OXPd/service/accessories/2010/04/14", IsWrapped=true)]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    public class GetOwnedAccessoryRecordsRequest {
+        
+        public GetOwnedAccessoryRecordsRequest() {
+        }
+    }
+}
