@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net;
 using OXPd.Common;
 using OXPd.Domain.ServiceDiscovery;
+using static Ledm.Extensions;
 using OXPd.Helpers;
 using OXPd.Helpers.Transformers;
 using OXPd.Service.Accessories;

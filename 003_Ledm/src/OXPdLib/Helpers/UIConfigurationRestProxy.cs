@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using OXPd.Common;
 using OXPd.Domain.ServiceDiscovery;
+using static Ledm.Extensions;
 using OXPd.Faults;
 using OXPd.Helpers.HelpersLedm;
 using OXPd.Helpers.Transformers;

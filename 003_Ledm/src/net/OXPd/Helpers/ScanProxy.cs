@@ -64,6 +64,17 @@ namespace OXPd.Helpers
         }
 
         /// <summary>
+        /// throws a NotSupportedException if the scan manifest of the device has no scanner capabilities
+        /// </summary>
+        private void IsServiceSupportedOnDevice()
+        {
+            if (string.IsNullOrEmpty(Ledm.Extensions.GetResourceTypeUri(_Manifest, Ledm.ScanResourceType.ScannerCapabilities)))
+            {
+                throw new NotSupportedException(GetServiceName());
+            }
+        }
+
+        /// <summary>
         /// throws a SenderFaultException if colorMode and fileType are not a valid combination
         /// </summary>
         private void ValidateFileTypeAndColorMode(FileType fileType, ColorMode colorMode)

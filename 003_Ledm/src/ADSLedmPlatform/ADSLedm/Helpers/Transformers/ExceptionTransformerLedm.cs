@@ -46,5 +46,20 @@ namespace OXPd.Helpers.Transformers
             }
             return CreateReceiverFaultException(FaultSubCode.InternalError, e.Message);
         }
+
+        /// <summary>
+        /// As LEToOXP(e), but a request that the device answered with an HTTP error becomes a Sender fault
+        /// with the given subcode.
+        /// </summary>
+        public static Exception LEToOXP(Exception e, string subCode)
+        {
+            WebException webException = e as WebException;
+            if (webException != null && webException.Response is HttpWebResponse)
+            {
+                return new FaultException(new FaultReason(e.Message),
+                    FaultCode.CreateSenderFaultCode(new FaultCode(subCode, FaultsNamespace)), null);
+            }
+            return LEToOXP(e);
+        }
     }
 }
