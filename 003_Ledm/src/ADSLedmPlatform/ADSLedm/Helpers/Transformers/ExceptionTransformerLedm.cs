@@ -17,8 +17,13 @@ namespace OXPd.Helpers.Transformers
         /// </summary>
         public static FaultException CreateSenderFaultException(FaultSubCode subCode, string reason = null)
         {
-            return new FaultException(new FaultReason(reason ?? subCode.ToString()),
-                FaultCode.CreateSenderFaultCode(new FaultCode(subCode.ToString(), FaultsNamespace)), null);
+            return CreateSenderFaultException(subCode.ToString(), reason ?? subCode.ToString());
+        }
+
+        private static FaultException CreateSenderFaultException(string subCode, string reason)
+        {
+            return new FaultException(new FaultReason(reason),
+                FaultCode.CreateSenderFaultCode(new FaultCode(subCode, FaultsNamespace)), null);
         }
 
         /// <summary>
@@ -56,8 +61,7 @@ namespace OXPd.Helpers.Transformers
             WebException webException = e as WebException;
             if (webException != null && webException.Response is HttpWebResponse)
             {
-                return new FaultException(new FaultReason(e.Message),
-                    FaultCode.CreateSenderFaultCode(new FaultCode(subCode, FaultsNamespace)), null);
+                return CreateSenderFaultException(subCode, e.Message);
             }
             return LEToOXP(e);
         }
