@@ -73,7 +73,7 @@ namespace OXPd.Helpers
 			return SendRequest(CreateJobRequest(IppConstants.IppOperation.CancelJob, jobId));
 		}
 
-		// the HP job attributes (UI context, cookie, credentials) and priority-print operations are not in the first commit
+		// the library has no IPP encoding for the HP job attributes (UI context, cookie, credentials) or the priority-print operations
 		public IppResponse PrintJob(string uiContextId, byte[] printJobData, int copies, bool duplex, string colorMode)
 		{
 			throw new NotSupportedException("PrintJob");

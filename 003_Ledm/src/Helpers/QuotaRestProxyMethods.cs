@@ -15,13 +15,13 @@ namespace OXPd.Helpers
 
 		public ProxyConfiguration GetConfiguration()
 		{
-			// the first commit has no LEDM resource for the quota configuration
+			// no LEDM resource for the quota configuration
 			throw new NotSupportedException("GetConfiguration");
 		}
 
 		public void SetConfiguration(ProxyConfiguration proxyConfiguration)
 		{
-			// the first commit has no LEDM resource for the quota configuration
+			// no LEDM resource for the quota configuration
 			throw new NotSupportedException("SetConfiguration");
 		}
 		#endregion

@@ -35,7 +35,7 @@ namespace OXPd.Helpers
 					};
 		}
 
-		// the first commit has no LEDM resources or transformers for the authorization service
+		// the library has no LEDM resources or transformers for the authorization service
 		public OXPd.Service.Authorization.ProxyConfiguration GetConfiguration()
 		{
 			throw new NotSupportedException("GetConfiguration");
