@@ -62,6 +62,19 @@ namespace OXPd.Helpers.Transformers
                 // Lastly add the maximum range
                 values.Add((rangeAndStepValueSet.Max).ToString());
             }
+            else
+            {
+                // The range fits, so every step value from minimum to maximum is added
+                for (int v = rangeAndStepValueSet.Min; v <= rangeAndStepValueSet.Max; v += rangeAndStepValueSet.Step)
+                {
+                    values.Add(v.ToString());
+                }
+                // A maximum off the step grid is a value of its own, as the steps count has it
+                if ((rangeAndStepValueSet.Max - rangeAndStepValueSet.Min) % rangeAndStepValueSet.Step != 0)
+                {
+                    values.Add((rangeAndStepValueSet.Max).ToString());
+                }
+            }
             if (rangeAndStepValueSet.NormalSpecified)
             {
                 InsertNormalInListString(values, rangeAndStepValueSet.Normal);
