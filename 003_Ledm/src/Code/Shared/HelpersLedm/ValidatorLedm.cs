@@ -18,7 +18,7 @@ namespace OXPd.Helpers.HelpersLedm
       }
       // domain name format checking
 
-      Regex rgx = new Regex("([a-zA-Z]([a-zA-Z0-9\\-]{0,61}[a-zA-Z0-9])?\\.)*[a-zA-Z]([a-zA-Z0-9\\-]{0,61}[a-zA-Z0-9])?");
+      Regex rgx = new Regex("^([a-zA-Z]([a-zA-Z0-9\\-]{0,61}[a-zA-Z0-9])?\\.)*[a-zA-Z]([a-zA-Z0-9\\-]{0,61}[a-zA-Z0-9])?$");
       if (!rgx.IsMatch(networkCreds.domain))
       {
         return false;
