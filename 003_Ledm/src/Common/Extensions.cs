@@ -152,7 +152,7 @@ namespace Ledm
             float remainder = (currentValue - min) % step;
             if (remainder != 0.0)
             {
-                if (step / 2 > remainder)
+                if (step / 2.0f > remainder)
                 {
                     currentValue = currentValue - remainder;
                 }
