@@ -165,7 +165,12 @@ namespace OXPd.Helpers
 				catch (System.Net.WebException wex)
 				{
 					System.Net.HttpWebResponse errorResponse =
-						(System.Net.HttpWebResponse)wex.Response;
+						wex.Response as System.Net.HttpWebResponse;
+
+					if (errorResponse == null)
+					{
+						throw;
+					}
 
 					if (errorResponse.StatusCode ==
 						System.Net.HttpStatusCode.Forbidden)
