@@ -17,7 +17,7 @@ namespace OXPd.Common
         {
             var deserializer = new XmlSerializer(typeof(T));
 
-            using (Stream file = new FileStream(filename, FileMode.Open))
+            using (Stream file = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
                 return (T)deserializer.Deserialize(file);
             }
