@@ -73,7 +73,7 @@ namespace OXPd.Domain.ServiceDiscovery
 
             try
             {
-                return GetOXPdDiscoveryTree(xml, urilogicalhostname);
+                return GetOXPdDiscoveryTree(xml, urilogicalhostname, useHttps);
             }
             catch (Common.TranslatorException)
             {
@@ -108,7 +108,7 @@ namespace OXPd.Domain.ServiceDiscovery
             try
             {
                 XPathDocument xml = new XPathDocument(fileInfo.FullName);
-                return GetOXPdDiscoveryTree(xml, "localhost");
+                return GetOXPdDiscoveryTree(xml, "localhost", true);
             }
             catch (Exception e)
             {
@@ -122,8 +122,9 @@ namespace OXPd.Domain.ServiceDiscovery
         /// </summary>
         /// <param name="xmlDocument">Result of an http get of /DevMgmt/DiscoveryTree.xml on a valid LEDM device.</param>
         /// <param name="hostname">Name of the host.  Only used to construct Uri's.</param>
+        /// <param name="useHttps">True to access LEDM via HTTPS.  False to access LEDM via HTTP.</param>
         /// <returns>Object or null</returns>
-        private static OXPdDiscoveryTree GetOXPdDiscoveryTree(XPathDocument xmlDocument, string hostname)
+        private static OXPdDiscoveryTree GetOXPdDiscoveryTree(XPathDocument xmlDocument, string hostname, bool useHttps)
         {
             if (xmlDocument == null)
             {
@@ -146,7 +147,7 @@ namespace OXPd.Domain.ServiceDiscovery
             tree.discoveredInterfaces = pinterfaces;
             DiscoveredTree[] ptrees = parseTrees(nav, nsmgr);
             tree.discoveredTrees = ptrees;
-            DiscoveredFeature[] pprocapfeatures = parseProCapFeatures(tree.discoveredTrees, nsmgr, hostname);
+            DiscoveredFeature[] pprocapfeatures = parseProCapFeatures(tree.discoveredTrees, nsmgr, hostname, useHttps);
             tree.discoveredFeatures = concatenateArrays(tree.discoveredFeatures, pprocapfeatures);
 
             return tree;
@@ -329,8 +330,9 @@ namespace OXPd.Domain.ServiceDiscovery
         /// <param name="trees">For lookup of the "Pro List" resource.</param>
         /// <param name="nsmgr">Namespace resolver.</param>
         /// <param name="hostname">Used to construct the actual URI via GET.</param>
+        /// <param name="useHttps">True to access LEDM via HTTPS.  False to access LEDM via HTTP.</param>
         /// <returns>Array of DiscoveredFeature objects parsed from the limited domain of the xml document.</returns>
-        private static DiscoveredFeature[] parseProCapFeatures(DiscoveredTree[] trees, XmlNamespaceManager nsmgr, string hostname)
+        private static DiscoveredFeature[] parseProCapFeatures(DiscoveredTree[] trees, XmlNamespaceManager nsmgr, string hostname, bool useHttps)
         {
             DiscoveredFeature[] procap = null;
             if (trees != null)
@@ -345,7 +347,7 @@ namespace OXPd.Domain.ServiceDiscovery
                         }
                         else
                         {
-                            string uri = Utils.Http.GetUriAsString(hostname, true, tree.resourceUri);
+                            string uri = Utils.Http.GetUriAsString(hostname, useHttps, tree.resourceUri);
                             procap = parseFeatures(CreateNavigator(CreateXPathDocument(uri)), nsmgr);
                             break;
                         }
