@@ -253,7 +253,7 @@ namespace OXPd.Helpers.Transformers
         public static bool IsValid(this OXPd.Service.Authentication.AuthenticationAgentRecord agentRecord)
         {
             bool isValid = false;
-            bool agentEndpointBindingIsValid = !(agentRecord.authenticationAgent.binding != OXPd.Common.Binding.Plain);
+            bool agentEndpointBindingIsValid = agentRecord.authenticationAgent != null && !(agentRecord.authenticationAgent.binding != OXPd.Common.Binding.Plain);
             bool agentPromptTargetUriIsValid = false;
             bool proxySettingsAreValid = false;
             if (agentRecord.userPromptTarget != null)
