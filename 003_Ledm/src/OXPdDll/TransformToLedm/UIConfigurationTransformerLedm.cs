@@ -42,7 +42,8 @@ namespace OXPd.Helpers.Transformers
 
             configTypeOXPd.connectionTimeout = UInt16.Parse(configType.ConnectionTimeout.Value);
             configTypeOXPd.responseTimeout = UInt16.Parse(configType.ResponseTimeout.Value);
-            configTypeOXPd.trustedSites = configType.TrustedSites.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            configTypeOXPd.trustedSites = configType.TrustedSites == null ? null :
+                                          configType.TrustedSites.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
             return configTypeOXPd;
         }
