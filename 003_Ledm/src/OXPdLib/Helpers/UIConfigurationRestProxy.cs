@@ -165,9 +165,9 @@ namespace OXPd.Helpers
 
                 var iterator = navigator.Select(xpathToCurrentLanguage, nsmgr);
 
-                iterator.MoveNext();
+                var hasLanguage = iterator.MoveNext();
 
-                var language = iterator.Current.Value;
+                var language = hasLanguage ? iterator.Current.Value : string.Empty;
 
 
                 if (ValidatorLedm.ValidateLanguageCode(language))
@@ -488,7 +488,7 @@ namespace OXPd.Helpers
 
                 var xpathToUiContext = @"uc:UIContextID";
 
-                return navigator.Select(xpathToUiContext, nsmgr).Current.Value;
+                return navigator.SelectSingleNode(xpathToUiContext, nsmgr)?.Value;
 
             }
             catch (Exception ex)
