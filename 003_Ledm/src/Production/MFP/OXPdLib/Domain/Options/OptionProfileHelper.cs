@@ -135,14 +135,14 @@ namespace OXPd.Domain.Options
                     Equals equals = conditionOperator as Equals;
                     object optionValue = Getter(equals.optionName).Invoke(_optionsInstance, null);
 
-                    conditionResult = string.Equals(equals.optionValue, optionValue.ToString());
+                    conditionResult = string.Equals(equals.optionValue, Convert.ToString(optionValue));
                 }
                 else if (conditionOperator is NotEquals)
                 {
                     NotEquals notEquals = conditionOperator as NotEquals;
                     object optionValue = Getter(notEquals.optionName).Invoke(_optionsInstance, null);
 
-                    conditionResult = !string.Equals(notEquals.optionValue, optionValue.ToString());
+                    conditionResult = !string.Equals(notEquals.optionValue, Convert.ToString(optionValue));
                 }
                 else if (conditionOperator is LessThan)
                 {
@@ -150,7 +150,7 @@ namespace OXPd.Domain.Options
                     object optionValue = Getter(lessThan.optionName).Invoke(_optionsInstance, null);
                     decimal optionV;
 
-                    if (Decimal.TryParse(optionValue.ToString(), out optionV))
+                    if (Decimal.TryParse(Convert.ToString(optionValue), out optionV))
                     {
                         conditionResult = optionV < lessThan.optionValue;
                     }
@@ -161,7 +161,7 @@ namespace OXPd.Domain.Options
                     object optionValue = Getter(greaterThan.optionName).Invoke(_optionsInstance, null);
                     decimal optionV;
 
-                    if (Decimal.TryParse(optionValue.ToString(), out optionV))
+                    if (Decimal.TryParse(Convert.ToString(optionValue), out optionV))
                     {
                         conditionResult = optionV > greaterThan.optionValue;
                     }
@@ -443,7 +443,7 @@ namespace OXPd.Domain.Options
                                 }
                                 else
                                 {
-                                    rejectedOptions = rejectedOptions.Intersect(invalidValue.optionValues).ToList();
+                                    rejectedOptions = rejectedOptions.Union(invalidValue.optionValues).ToList();
                                 }
                             }
                         }
@@ -530,7 +530,7 @@ namespace OXPd.Domain.Options
                                 }
                                 else
                                 {
-                                    rejectedOptions = rejectedOptions.Intersect(invalidValue.optionValues).ToList();
+                                    rejectedOptions = rejectedOptions.Union(invalidValue.optionValues).ToList();
                                 }
                             }
                         }
