@@ -392,7 +392,7 @@ namespace OXPd.Helpers
                 }
                 catch (WebException ex)
                 {
-                    if (((HttpWebResponse)ex.Response).StatusCode == HttpStatusCode.NotFound)
+                    if ((ex.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.NotFound)
                     {
                         url = AccessoriesTransformerLedm.PutPidVidSNum(_Manifest.GetResourceTypeUri<Ledm.AccessoriesResourceType>(Ledm.AccessoriesResourceType.SharedAccessoryManagedRecord),
                         productId, vendorId, serialNumber);
@@ -419,6 +419,7 @@ namespace OXPd.Helpers
                         throw ExceptionTransformerLedm.LEToOXP(ex);
                     }
                 }
+                throw ExceptionTransformerLedm.LEToOXP(ex);
             }
         }
 
