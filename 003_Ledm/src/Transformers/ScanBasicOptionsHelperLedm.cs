@@ -165,7 +165,7 @@ namespace OXPd.Helpers.Transformers
                 settingProfile = adfSimplexSettingProfile.Merge(adfDuplexSettingProfile);
             }
 
-            if (scannerCapabilities.Platen != null && scannerCapabilities.Platen.PlatenInputCaps.SettingProfiles != null && scannerCapabilities.Platen.PlatenInputCaps.SettingProfiles.Length != 0)
+            if (scannerCapabilities.Platen != null && scannerCapabilities.Platen.PlatenInputCaps != null && scannerCapabilities.Platen.PlatenInputCaps.SettingProfiles != null && scannerCapabilities.Platen.PlatenInputCaps.SettingProfiles.Length != 0)
             {
                 settingProfile = settingProfile.Merge(scannerCapabilities.Platen.PlatenInputCaps.SettingProfiles.Merge());
             }
