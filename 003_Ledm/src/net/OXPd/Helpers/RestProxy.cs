@@ -124,7 +124,7 @@ namespace OXPd.Helpers
 
 		public override string ToString()
 		{
-			return "[" + this.GetServiceName() + " RestProxy,hostname=" + this.hostname + ",manifest=" + this.manifestUri + ",adminPassword=" + this.adminPassword + "]";
+			return "[" + this.GetServiceName() + " RestProxy,hostname=" + this.hostname + ",manifest=" + this.manifestUri + "]";
 		}
 
 		public void Close()
