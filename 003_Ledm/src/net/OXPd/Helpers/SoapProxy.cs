@@ -252,7 +252,7 @@ namespace OXPd.Helpers
 
 		public override string ToString()
 		{
-			return "[" + this.GetServiceName() + " SoapProxy,hostname=" + this.hostname + ",uri=" + this.serviceUri + ",adminPassword=" + this.adminPassword + "]";
+			return "[" + this.GetServiceName() + " SoapProxy,hostname=" + this.hostname + ",uri=" + this.serviceUri + "]";
 		}
 
 		#region IDisposable Members
