@@ -389,11 +389,11 @@ namespace OXPd.Helpers
                 {
                     var r = (HttpWebResponse)ex.Response;
 
-                    if (r.StatusCode == HttpStatusCode.Conflict)
+                    if (r?.StatusCode == HttpStatusCode.Conflict)
                     {
                         proxy.UploadString(requestUrl + "/" + topLevelButtonRecord.id, "PUT", data);
                     }
-                    else if (r.StatusCode == HttpStatusCode.InternalServerError)
+                    else if (r?.StatusCode == HttpStatusCode.InternalServerError)
                     {
                         requestUrl = _CloudManifest.GetResourceTypeUri(Ledm.CloudAppPlayerResourceType.capabilities);
 
