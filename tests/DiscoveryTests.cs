@@ -10,12 +10,14 @@ public class DiscoveryTests
     const string StatisticsRevision = "http://www.hp.com/schemas/imaging/OXPd/service/statistics/2014/06/26";
     const string DeviceInfoRevision = "http://www.hp.com/schemas/imaging/OXPd/service/deviceinfo/2013/03/01";
 
+    static string Tree(string body) =>
+        "<ledm:DiscoveryTree xmlns:ledm=\"http://www.hp.com/schemas/imaging/con/ledm/2007/09/21\" " +
+        "xmlns:dd=\"http://www.hp.com/schemas/imaging/con/dictionaries/1.0/\">" + body + "</ledm:DiscoveryTree>";
+
     static OXPdDiscoveryTree Parse(string body)
     {
         string path = Path.GetTempFileName();
-        File.WriteAllText(path,
-            "<ledm:DiscoveryTree xmlns:ledm=\"http://www.hp.com/schemas/imaging/con/ledm/2007/09/21\" " +
-            "xmlns:dd=\"http://www.hp.com/schemas/imaging/con/dictionaries/1.0/\">" + body + "</ledm:DiscoveryTree>");
+        File.WriteAllText(path, Tree(body));
         try
         {
             return DiscoveryTreeTranslator.GetOXPdDiscoveryTree(new FileInfo(path));
@@ -49,6 +51,35 @@ public class DiscoveryTests
         Assert.Equal("1.0", other.minorRevision);
         Assert.Null(tree.GetDiscoveredFeatureByResourceTypeAndRevision("OXPd:Statistics", "another revision"));
         Assert.Equal("/Stats/Manifest.xml", Assert.Single(tree.discoveredInterfaces).manifestUri);
+    }
+
+    [Fact]
+    public void DiscoveryOverHttpFetchesTheProServiceListOverHttp()
+    {
+        using var listener = new System.Net.HttpListener();
+        listener.Prefixes.Add("http://localhost:80/");
+        listener.Start();
+        var pages = new Dictionary<string, string>
+        {
+            ["/DevMgmt/DiscoveryTree.xml"] = Tree("<ledm:SupportedTree><dd:ResourceType>ledm:OXPdProServiceList</dd:ResourceType>" +
+                "<dd:ResourceURI>/ProList.xml</dd:ResourceURI><dd:Revision>1.0</dd:Revision></ledm:SupportedTree>"),
+            ["/ProList.xml"] = Tree(Feature("OXPd:Statistics", StatisticsRevision, "/stats")),
+        };
+        _ = Task.Run(async () =>
+        {
+            while (listener.IsListening)
+            {
+                var context = await listener.GetContextAsync();
+                using (var writer = new StreamWriter(context.Response.OutputStream))
+                {
+                    writer.Write(pages[context.Request.Url.AbsolutePath]);
+                }
+            }
+        });
+
+        var tree = DiscoveryTreeTranslator.GetOXPdDiscoveryTree("localhost", 80, false);
+
+        Assert.Equal("/stats", tree.GetDiscoveredFeatureByResourceTypeAndRevision("OXPd:Statistics", StatisticsRevision).resourceUri);
     }
 
     [Fact]
