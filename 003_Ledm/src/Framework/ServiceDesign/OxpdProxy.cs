@@ -1,3 +1,0 @@
-// Namespace that the Framework/ServiceDesign data types import; they take no type from it.
-namespace Oxpd.Proxy {
-}
