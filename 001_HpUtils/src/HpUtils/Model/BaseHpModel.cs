@@ -4,7 +4,7 @@ namespace HpUtils.Model
 {
     public abstract class BaseHpModel : HpModel
     {
-        protected string _binding;
+        protected string _hostUrl;
         protected DeviceInfo _device;
 
         public BaseHpModel(DeviceInfo device)

@@ -6,7 +6,7 @@ namespace HpUtils.Model
     {
         public HpEnterpriseModel(DeviceInfo device) : base(device)
         {
-            _binding = Constants.HostUrl;
+            _hostUrl = Constants.HostUrl;
         }
 
         public override WebResourceWithTimeoutAndRetry GetStatisticsAgent()
@@ -18,7 +18,7 @@ namespace HpUtils.Model
                 responseTimeout = 10,
                 retryInterval = 30,
                 maxConsecutiveRetries = 5,
-                uri = $"{_binding}/HpStatisticAgent"
+                uri = $"{_hostUrl}/HpStatisticAgent"
             };
 
             return agent;
