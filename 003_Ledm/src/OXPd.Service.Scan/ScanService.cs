@@ -579,7 +579,7 @@ namespace OXPd.Service.Scan {
         public override string ToString() {
             OXPd.Common.OXPdStringBuilder result = new OXPd.Common.OXPdStringBuilder(ocrLanguage, "ocrLanguage");
             result.Add(pdfCompressionMode, "pdfCompressionMode");
-            result.Add(pdfEncryptionPassword, "pdfEncryptionPassword");
+            result.Add(pdfEncryptionPassword == null ? "null" : "********", "pdfEncryptionPassword");
             result.Add(tiffCompressionMode, "tiffCompressionMode");
             result.Add(xpsCompressionMode, "xpsCompressionMode");
             return result.ToString();
