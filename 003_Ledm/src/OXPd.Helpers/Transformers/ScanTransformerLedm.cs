@@ -64,16 +64,13 @@ namespace OXPd.Helpers.Transformers
             }
             else
             {
-                // The range fits, so every step value from minimum to maximum is added
-                for (int v = rangeAndStepValueSet.Min; v <= rangeAndStepValueSet.Max; v += rangeAndStepValueSet.Step)
+                // The range fits, so every step value below the maximum is added
+                for (int v = rangeAndStepValueSet.Min; v < rangeAndStepValueSet.Max; v += rangeAndStepValueSet.Step)
                 {
                     values.Add(v.ToString());
                 }
-                // A maximum off the step grid is a value of its own, as the steps count has it
-                if ((rangeAndStepValueSet.Max - rangeAndStepValueSet.Min) % rangeAndStepValueSet.Step != 0)
-                {
-                    values.Add((rangeAndStepValueSet.Max).ToString());
-                }
+                // Lastly add the maximum range, on the step grid or not, as the steps count has it
+                values.Add((rangeAndStepValueSet.Max).ToString());
             }
             if (rangeAndStepValueSet.NormalSpecified)
             {
