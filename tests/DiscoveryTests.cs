@@ -14,7 +14,7 @@ public class DiscoveryTests
         "<ledm:DiscoveryTree xmlns:ledm=\"http://www.hp.com/schemas/imaging/con/ledm/2007/09/21\" " +
         "xmlns:dd=\"http://www.hp.com/schemas/imaging/con/dictionaries/1.0/\">" + body + "</ledm:DiscoveryTree>";
 
-    static OXPdDiscoveryTree Parse(string body)
+    internal static OXPdDiscoveryTree Parse(string body)
     {
         string path = Path.GetTempFileName();
         File.WriteAllText(path, Tree(body));
@@ -28,12 +28,12 @@ public class DiscoveryTests
         }
     }
 
-    static string Feature(string type, string revision, string uri = null, string minor = null) =>
+    internal static string Feature(string type, string revision, string uri = null, string minor = null) =>
         $"<ledm:SupportedFeature><dd:ResourceType>{type}</dd:ResourceType><dd:Revision>{revision}</dd:Revision>" +
         (minor == null ? "" : $"<ledm:MinorRevision>{minor}</ledm:MinorRevision>") +
         (uri == null ? "" : $"<dd:ResourceURI>{uri}</dd:ResourceURI>") + "</ledm:SupportedFeature>";
 
-    static string Interface(string type, string manifest) =>
+    internal static string Interface(string type, string manifest) =>
         $"<ledm:SupportedIfc><dd:ResourceType>{type}</dd:ResourceType><dd:Revision>1.0</dd:Revision>" +
         (manifest == null ? "" : $"<ledm:ManifestURI>{manifest}</ledm:ManifestURI>") + "</ledm:SupportedIfc>";
 

@@ -344,7 +344,7 @@ namespace OXPd.Helpers {
                 }
 
                 WebClient client = GetProxy(true);
-                client.UploadString(caretUri, "PUT", String.Empty);
+                client.UploadString(caretUri, "PUT", Common.Serializer<Boolean>.ToXml(visible));
             }
             catch (Exception e) {
                 if (e is WebException) {

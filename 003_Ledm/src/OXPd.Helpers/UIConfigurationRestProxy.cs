@@ -189,7 +189,10 @@ namespace OXPd.Helpers
 
                 var it = n.Select(xpathToCurrentCountry, nsmgr);
 
-                it.MoveNext();
+                if (!it.MoveNext())
+                {
+                    return language;
+                }
 
                 var country = it.Current.Value;
 
